@@ -584,8 +584,7 @@ namespace Nabu
 
         /// <summary>
         /// Each success raises the level by 1 and takes the delay from setting Mastery(level+1).
-        /// For levels outside 0 to 12, NextRound stays 0, so the word is due again in the current
-        /// round.
+        /// From level 12 up the delay stays Mastery12.
         /// </summary>
         Mastery nextMastery(long oldMastery)
         {
@@ -603,7 +602,7 @@ namespace Nabu
             if (oldMastery == 9) mastery.NextRound = Properties.Settings.Default.Mastery10;
             if (oldMastery == 10) mastery.NextRound = Properties.Settings.Default.Mastery11;
             if (oldMastery == 11) mastery.NextRound = Properties.Settings.Default.Mastery12;
-            if (oldMastery == 12) mastery.NextRound = Properties.Settings.Default.Mastery12;
+            if (oldMastery >= 12) mastery.NextRound = Properties.Settings.Default.Mastery12;
             mastery.Level = oldMastery + 1;
             return mastery;
         }
