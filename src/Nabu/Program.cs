@@ -27,7 +27,7 @@ namespace Nabu
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            openDatabase(Path.Combine(Application.StartupPath, "Words.db"));
+            openDatabase(Path.Combine(Application.StartupPath, "Nabu.db"));
             Application.Run(new MainForm());
         }
 

@@ -1,4 +1,4 @@
--- The word database, made by Program.openDatabase when Words.db is missing.
+-- The word database, made by Program.openDatabase when Nabu.db is missing.
 -- Flags and masteries are NUMERIC (read back as decimal), ids INTEGER (read back as long).
 CREATE TABLE Categories (CategoryId INTEGER PRIMARY KEY, Name TEXT NOT NULL, [Use] NUMERIC NOT NULL DEFAULT 1);
 CREATE TABLE Words (WordID INTEGER PRIMARY KEY, Word TEXT NOT NULL, CategoryId INTEGER REFERENCES Categories (CategoryId), Mastery NUMERIC NOT NULL DEFAULT 0, nextRound INTEGER NOT NULL DEFAULT 0);

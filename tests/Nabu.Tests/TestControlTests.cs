@@ -210,7 +210,7 @@ namespace Nabu.Tests
                 string first = screen.text("wordTextBox");
                 screen.answerRight();
 
-                Program.openDatabase(Path.Combine(screen.Folder, "Words.db"));
+                Program.openDatabase(Path.Combine(screen.Folder, "Nabu.db"));
                 screen.open();
                 Assert.Equal("Test: 1", screen.text("RoundLabel"));
                 Assert.Equal("Correct words: 1", screen.text("correctWords"));

@@ -21,7 +21,7 @@ namespace Nabu.Tests
         public TestScreen()
         {
             Directory.CreateDirectory(Folder);
-            Program.openDatabase(Path.Combine(Folder, "Words.db"));
+            Program.openDatabase(Path.Combine(Folder, "Nabu.db"));
             PropertiesWriter.setRoundMastery(0);
             PropertiesWriter.setTotalMastery(0);
             PropertiesWriter.setBestMastery(0);
