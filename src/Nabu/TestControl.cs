@@ -460,8 +460,9 @@ namespace Nabu
         }
 
         /// <summary>
-        /// Matching is exact and case-sensitive, and an empty cell counts as wrong. The green and
-        /// black colours set here are what moveToWrongTranslation reads.
+        /// Matching is exact and case-sensitive, and an empty cell or a repeat of an earlier row's
+        /// answer counts as wrong. The green and black colours set here are what
+        /// moveToWrongTranslation reads.
         /// </summary>
         private List<string> checkAnswers()
         {
@@ -477,7 +478,7 @@ namespace Nabu
                         correct = true;
                     }
                 }
-                if (correct)
+                if (correct && !correctTranslations.Contains(row.Cells[0].Value.ToString()))
                 {
                     highlightCell(row.Cells[0], Color.Green);
                     correctTranslations.Add(row.Cells[0].Value.ToString());

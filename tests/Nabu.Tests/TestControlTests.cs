@@ -58,6 +58,9 @@ namespace Nabu.Tests
                 screen.answer("Hund", "");
                 screen.click("submitButton");
                 Assert.Equal("1 more to go!", screen.text("answerStatus"));
+                screen.answer("Hund", "Hund");
+                screen.click("submitButton");
+                Assert.Equal("1 more to go!", screen.text("answerStatus"));
                 screen.answer("hund", "x");
                 screen.click("submitButton");
                 Assert.Equal("Try again..", screen.text("answerStatus"));
