@@ -51,7 +51,7 @@ namespace Nabu
             }
             SQLiteCommand cmd = new SQLiteCommand("SELECT ifnull(max(Round), 0) FROM Rounds");
             cmd.Connection = Connection;
-            CurrentRound = decimalTolong(executeScalar(cmd));
+            CurrentRound = decimalToLong(executeScalar(cmd));
         }
 
         public static List<object[]> executeReader(SQLiteCommand cmd)
@@ -82,7 +82,7 @@ namespace Nabu
         /// <summary>
         /// SQLite hands NUMERIC columns back as decimal and INTEGER ones as long.
         /// </summary>
-        public static long decimalTolong(object value)
+        public static long decimalToLong(object value)
         {
             return Convert.ToInt64(value);
         }

@@ -314,15 +314,15 @@ namespace Nabu
             List<object[]> rowsFetched = Program.executeReader(cmd);
             foreach (object[] row in rowsFetched)
             {
-                if (Program.decimalTolong(row[1]) == Program.FALSE)
+                if (Program.decimalToLong(row[1]) == Program.FALSE)
                 {
                     Word word = new Word();
                     word.WordID = (long)row[0];
-                    word.Mastery = Program.decimalTolong(row[3]);
+                    word.Mastery = Program.decimalToLong(row[3]);
                     untestedWordsInRound.Add(word);
                 }
                 numWordsInRound++;
-                if (Program.decimalTolong(row[2]) == Program.TRUE)
+                if (Program.decimalToLong(row[2]) == Program.TRUE)
                 {
                     correctWordsInRound++;
                 }
@@ -691,7 +691,7 @@ namespace Nabu
             {
                 Word word = new Word();
                 word.WordID = (long)row[0];
-                word.Mastery = Program.decimalTolong(row[1]);
+                word.Mastery = Program.decimalToLong(row[1]);
                 words.Add(word);
             }
             return words;
@@ -826,7 +826,7 @@ namespace Nabu
             finishWord(mastery);
         }
 
-        private void picturePanel_Palong(object sender, PaintEventArgs e)
+        private void picturePanel_Paint(object sender, PaintEventArgs e)
         {
 
         }

@@ -84,8 +84,8 @@ namespace Nabu
                                            "FROM import.Words JOIN import.Categories ON Words.CategoryId = Categories.CategoryId");
             foreach (object[] row in Program.executeReader(cmd))
             {
-                long categoryId = getCategory(row[0].ToString(), Program.decimalTolong(row[1]));
-                long wordID = insertWord(row[3].ToString(), categoryId, Program.decimalTolong(row[4]), Program.decimalTolong(row[5]));
+                long categoryId = getCategory(row[0].ToString(), Program.decimalToLong(row[1]));
+                long wordID = insertWord(row[3].ToString(), categoryId, Program.decimalToLong(row[4]), Program.decimalToLong(row[5]));
                 SQLiteCommand translationsCmd = newCommand("INSERT INTO Translations (WordID, Translation) " +
                                                            "SELECT @wordID, Translation FROM import.Translations WHERE WordID = @importedID");
                 translationsCmd.Parameters.Add(new SQLiteParameter("@wordID", wordID));
