@@ -18,8 +18,7 @@ namespace ApplicationSettingsWriter {
         XmlNode settingNode = node.SelectSingleNode(string.Format(projectName + ".Properties.Settings/setting[@name='{0}']", key));
         // An unknown key or a missing value element changes nothing, yet the file is still saved.
         if (settingNode != null) {
-          XmlNode valueNode = null;
-          valueNode = settingNode.SelectSingleNode("value");
+          XmlNode valueNode = settingNode.SelectSingleNode("value");
           if (valueNode != null) {
             // Overwrites the existing text node in place; an empty value element gets new text
             // instead.

@@ -807,7 +807,7 @@ namespace Nabu
         private void giveUpBtn_Click(object sender, EventArgs e)
         {
             consecutiveCorrect = 0;
-            List<string> correctTranslations = checkAnswers();            
+            checkAnswers();            
             showCorrectTranslations();            
             updateSuccess();
 
