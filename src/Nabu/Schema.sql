@@ -15,3 +15,7 @@ INSERT INTO quotes (quoteID, author, quote) VALUES
     (3, 'Benjamin Franklin', 'An investment in knowledge pays the best interest.'),
     (4, 'Johann Wolfgang von Goethe', 'Those who know nothing of foreign languages know nothing of their own.'),
     (5, 'Ludwig Wittgenstein', 'The limits of my language mean the limits of my world.');
+-- TestControl.showQuote draws an ID from 1 to 9956: IDs 6 to 9956 repeat the five quotes above.
+INSERT INTO quotes (quoteID, author, quote)
+    WITH RECURSIVE n(id) AS (SELECT 6 UNION ALL SELECT id + 1 FROM n WHERE id < 9956)
+    SELECT n.id, quotes.author, quotes.quote FROM n JOIN quotes ON quotes.quoteID = (n.id - 1) % 5 + 1;

@@ -557,8 +557,8 @@ namespace Nabu
         private void showQuote()
         {
             Random rand = new Random();
-            // The upper bound of Random.Next is exclusive, so IDs run from 1 to 9956. When no row
-            // has the drawn ID, no quote is shown and the status is left unchanged.
+            // The upper bound of Random.Next is exclusive, so IDs run from 1 to 9956; Schema.sql
+            // ships a quote for each of them.
             long quoteID = rand.Next(1, 9957);
             string quote_sql = "SELECT author,quote from quotes WHERE quoteID = @quoteID";
             SQLiteCommand cmd = new SQLiteCommand(quote_sql);

@@ -231,8 +231,6 @@ namespace Nabu.Tests
                 {
                     screen.addWord("w" + i, 0, 0, Program.TRUE, "t" + i);
                 }
-                screen.scalar("WITH RECURSIVE n(id) AS (SELECT 6 UNION ALL SELECT id + 1 FROM n WHERE id < 9956) " +
-                              "INSERT INTO quotes (quoteID, author, quote) SELECT id, 'author', 'quote' FROM n");
                 screen.open();
                 screen.startTest();
                 screen.answerRight();
